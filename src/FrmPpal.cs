@@ -140,7 +140,7 @@ namespace simpleviewer_config
             for (int i = 0; i < num; i++)
             {
                 items.RemoveAt(listArchivos.SelectedIndices[0]);
-                listArchivos.Items.Remove(listArchivos.SelectedItems[0]);
+                listArchivos.Items.RemoveAt(listArchivos.SelectedIndices[0]);
             }
 
             // With no selection left, the order buttons are disabled here.
