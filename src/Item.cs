@@ -7,8 +7,8 @@ namespace simpleviewer_config
     /// </summary>
     public class Item
     {
-        public string Nombre { get; set; }
-        public string Ruta { get; set; }
+        public string Nombre { get; }
+        public string Ruta { get; }
         public string Comentario { get; set; }
 
         public Item(string sNombre, string sExtension, string sRuta)

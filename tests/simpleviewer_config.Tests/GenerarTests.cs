@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -87,7 +86,7 @@ namespace simpleviewer_config.Tests
         }
 
         [Fact]
-        public void Estilos_ClasicoYCompactoPonenSuPreset_YLleganAlXml()
+        public void Estilos_CadaPresetPoneSusValores_YLlegaAlXml()
         {
             using (Ventana v = new Ventana())
             {

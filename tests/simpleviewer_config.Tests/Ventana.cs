@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using simpleviewer_config;
 using Xunit;
 
 // The forms share Idioma.IdiomaSelec and the X display, so the tests run one at a time.
