@@ -134,13 +134,14 @@ namespace simpleviewer_config
         private void btQuitar_Click(object sender, EventArgs e)
         {
             // The count is captured first because the selection shrinks with each removal. Each
-            // pass removes the first selected row: the item first, while SelectedIndices[0] still
-            // points at it, then the list row.
+            // pass removes the last selected row, so no removal moves a row still to be removed:
+            // the item first, then the list row at the same index.
             int num = listArchivos.SelectedItems.Count;
-            for (int i = 0; i < num; i++)
+            for (int i = num - 1; i >= 0; i--)
             {
-                items.RemoveAt(listArchivos.SelectedIndices[0]);
-                listArchivos.Items.RemoveAt(listArchivos.SelectedIndices[0]);
+                int indice = listArchivos.SelectedIndices[i];
+                items.RemoveAt(indice);
+                listArchivos.Items.RemoveAt(indice);
             }
 
             // With no selection left, the order buttons are disabled here.

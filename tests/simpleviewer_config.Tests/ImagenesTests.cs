@@ -81,23 +81,29 @@ namespace simpleviewer_config.Tests
         }
 
         [Fact]
-        public void Quitar_QuitaLaFilaSeleccionadaConSuItem_AunqueSeRepitaLaRuta()
+        public void Quitar_QuitaLasFilasSeleccionadasConSusItems_AunqueSeRepitaLaRuta()
         {
             using (Ventana v = new Ventana())
             {
                 string a = v.Imagen("a.png", 4, 4, ImageFormat.Png);
-                v.Soltar(a, v.Imagen("b.png", 4, 4, ImageFormat.Png), a);
-                for (int i = 0; i < 3; i++)
+                v.Soltar(a, v.Imagen("b.png", 4, 4, ImageFormat.Png), v.Imagen("c.png", 4, 4, ImageFormat.Png), v.Imagen("d.png", 4, 4, ImageFormat.Png), a);
+                for (int i = 0; i < 5; i++)
                 {
                     v.Elegir(i);
                     v.Control<TextBox>("teComentario").Text = "c" + i;
                 }
 
                 v.Clic("btQuitar");
+                AssertEmparejadas(v, "a.png", "b.png", "c.png", "d.png");
+                Assert.Equal(new[] { "c0", "c1", "c2", "c3" }, v.Items.Select(i => i.Comentario));
 
-                AssertEmparejadas(v, "a.png", "b.png");
-                Assert.Equal(new[] { "c0", "c1" }, v.Items.Select(i => i.Comentario));
-                Assert.False(v.Control<Button>("btOrdenSubir").Enabled);
+                v.Elegir(0);
+                v.Lista.SetSelected(2, true);
+                v.Clic("btQuitar");
+
+                AssertEmparejadas(v, "b.png", "d.png");
+                Assert.Equal(new[] { "c1", "c3" }, v.Items.Select(i => i.Comentario));
+                Assert.False(v.Control<Button>("btOrdenSubir").Enabled || v.Control<Button>("btOrdenBajar").Enabled);
             }
         }
 
