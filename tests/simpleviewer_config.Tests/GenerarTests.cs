@@ -94,6 +94,7 @@ namespace simpleviewer_config.Tests
                     v.Control<ComboBox>("cmbOpMiniatura").SelectedIndex + " " + v.Control<NumericUpDown>("numOpMarco").Value + " " +
                     v.Control<NumericUpDown>("numOpColumnas").Value + " " + v.Control<NumericUpDown>("numOpFilas").Value;
 
+                Assert.All(new[] { "picClasico", "picModerno", "picCompacto" }, p => Assert.Equal(new Size(100, 77), v.Control<PictureBox>(p).Size));
                 v.Clic("picClasico");
                 Assert.Equal("1 0 0 0 20 3 4", preset());
                 Assert.EndsWith("Gallery style selected: Classic", v.Log[0]);
