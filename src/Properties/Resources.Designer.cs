@@ -12,12 +12,6 @@ namespace simpleviewer_config.Properties
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
-        private static global::System.Globalization.CultureInfo resourceCulture;
-
-        internal Resources()
-        {
-        }
-
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager
         {
@@ -31,23 +25,16 @@ namespace simpleviewer_config.Properties
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Globalization.CultureInfo Culture
-        {
-            get { return resourceCulture; }
-            set { resourceCulture = value; }
-        }
-
         /// <summary>The gallery viewer (a stand-in: stubs/simpleviewer.swf).</summary>
         internal static byte[] simpleviewer
         {
-            get { return (byte[])ResourceManager.GetObject("simpleviewer", resourceCulture); }
+            get { return (byte[])ResourceManager.GetObject("simpleviewer"); }
         }
 
         /// <summary>The SWFObject 2.2 script, from the npm package swfobject.</summary>
         internal static byte[] swfobject
         {
-            get { return (byte[])ResourceManager.GetObject("swfobject", resourceCulture); }
+            get { return (byte[])ResourceManager.GetObject("swfobject"); }
         }
     }
 }
