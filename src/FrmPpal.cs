@@ -166,10 +166,13 @@ namespace simpleviewer_config
             picSeleccion.Image = null;
 
             // SelectedIndex is the lowest selected row, so with several rows selected the caption
-            // box shows the first one's caption.
+            // box shows the first one's caption. It is shown without TextChanged, which would copy
+            // it onto every selected image.
             if (listArchivos.SelectedIndices.Count > 0)
             {
+                teComentario.TextChanged -= teComentario_TextChanged;
                 teComentario.Text = items[listArchivos.SelectedIndex].Comentario;
+                teComentario.TextChanged += teComentario_TextChanged;
                 teComentario.Enabled = true;
 
                 // Reordering moves only one row, so the arrows are enabled only for a single

@@ -52,6 +52,11 @@ namespace simpleviewer_config.Tests
                 comentario.Text = "dos a la vez";
                 Assert.Equal(new[] { "primera", "dos a la vez", "dos a la vez" }, v.Items.Select(i => i.Comentario));
 
+                v.Elegir(1);
+                v.Lista.SetSelected(0, true);
+                Assert.Equal("primera", comentario.Text);
+                Assert.Equal(new[] { "primera", "dos a la vez", "dos a la vez" }, v.Items.Select(i => i.Comentario));
+
                 v.Lista.ClearSelected();
                 Assert.Equal(string.Empty, comentario.Text);
                 Assert.False(comentario.Enabled);
