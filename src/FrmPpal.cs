@@ -226,10 +226,11 @@ namespace simpleviewer_config
                 return;
             }
             Log("Generación iniciada", "Generation started");
+            StreamWriter f = null;
             try
             {
                 //crear archivo destino
-                StreamWriter f = new StreamWriter(teDestino.Text);
+                f = new StreamWriter(teDestino.Text);
                 f.Close();
                 f.Dispose();
                 FileInfo fi = new FileInfo(teDestino.Text);
@@ -322,6 +323,8 @@ namespace simpleviewer_config
             }
             catch (Exception ex)
             {
+                // The XML writer is closed here too, so a failed run does not keep the file open.
+                if (f != null) f.Dispose();
                 Log("-> Ocurrió un error en la generación", "An error has occurred in the generation");
                 if (Idioma.IdiomaSelec == Idioma.Idiomas.ES)
                     MessageBox.Show("Ocurrió un error en la generación:\r\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
