@@ -163,6 +163,7 @@ namespace simpleviewer_config
         private void listArchivos_SelectedIndexChanged(object sender, EventArgs e)
         {
             laVariasSelec.Visible = false;
+            if (picSeleccion.Image != null) picSeleccion.Image.Dispose();
             picSeleccion.Image = null;
 
             // SelectedIndex is the lowest selected row, so with several rows selected the caption
