@@ -154,6 +154,7 @@ namespace simpleviewer_config
             items.Clear();
             teComentario.Text = string.Empty;
             teComentario.Enabled = false;
+            if (picSeleccion.Image != null) picSeleccion.Image.Dispose();
             picSeleccion.Image = null;
             laVariasSelec.Visible = false;
 
