@@ -136,8 +136,8 @@ namespace simpleviewer_config
             // The count is captured first because the selection shrinks with each removal. Each
             // pass removes the last selected row, so no removal moves a row still to be removed:
             // the item first, then the list row at the same index.
-            int num = listArchivos.SelectedItems.Count;
-            for (int i = num - 1; i >= 0; i--)
+            int iSeleccionadas = listArchivos.SelectedItems.Count;
+            for (int i = iSeleccionadas - 1; i >= 0; i--)
             {
                 int indice = listArchivos.SelectedIndices[i];
                 items.RemoveAt(indice);
@@ -205,8 +205,8 @@ namespace simpleviewer_config
 
         private void teComentario_TextChanged(object sender, EventArgs e)
         {
-            int num = listArchivos.SelectedItems.Count;
-            for (int i = 0; i < num; i++)
+            int iSeleccionadas = listArchivos.SelectedItems.Count;
+            for (int i = 0; i < iSeleccionadas; i++)
             {
                 // Writes the typed caption into every selected item, which is how one caption is
                 // applied to several images at once.
